@@ -1,0 +1,35 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace Krypton.Toolkit
+{
+    /// <summary>
+    /// Chooses the palette of every Krypton control in the process. The mode is held once for
+    /// the whole process, so any manager that sets it changes it for all windows opened after.
+    /// </summary>
+    public class KryptonManager : Component
+    {
+        private static PaletteMode _globalPaletteMode;
+
+        public KryptonManager(IContainer container)
+        {
+            container.Add(this);
+        }
+
+        internal static PaletteMode CurrentGlobalPaletteMode
+        {
+            get { return _globalPaletteMode; }
+        }
+
+        public PaletteMode GlobalPaletteMode
+        {
+            get { return _globalPaletteMode; }
+            set
+            {
+                _globalPaletteMode = value;
+                // Strips in ManagerRenderMode draw through this renderer.
+                ToolStripManager.Renderer = new PaletteToolStripRenderer(PaletteColors.Current);
+            }
+        }
+    }
+}
