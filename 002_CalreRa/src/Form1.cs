@@ -9,7 +9,7 @@ namespace CalreRa
     public partial class Form1 : KryptonForm
     {
         private Client pageClient { get; set; }
-        IPAddress DestinationIP = IPAddress.Loopback;
+        IPAddress DestinationIP = IPAddress.Parse(Properties.Settings.Default.DestinationServerIP);
         public Form1()
         {
             InitializeComponent();
@@ -30,12 +30,28 @@ namespace CalreRa
 
         private void changeDestinationAddressToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            KryptonMessageBox.Show("WIP");
+            string address = KryptonInputBox.Show("Indirizzo IP del server di destinazione", "Cambia destinazione", DestinationIP.ToString());
+            if (address == string.Empty)
+            {
+                return;
+            }
+
+            if (!IPAddress.TryParse(address, out IPAddress destinationIP))
+            {
+                KryptonMessageBox.Show("Indirizzo IP non valido");
+                return;
+            }
+
+            Properties.Settings.Default.DestinationServerIP = destinationIP.ToString();
+            Properties.Settings.Default.Save();
+            DestinationIP = destinationIP;
+            restartUDPClientToolStripMenuItem_Click(sender, e);
         }
 
         private void restartUDPClientToolStripMenuItem_Click(object sender, EventArgs e)
         {
             statusTxt.Text = $"STATUS: Restarting UdpClient";
+            pageClient.KillClient();
             StartClient();
         }
 
