@@ -4,7 +4,6 @@ using System.Globalization;
 using System.Collections.Specialized;
 
 using DooDadBLL;
-using MyGeneration.dOOdads;
 using FirebirdSql.Data.FirebirdClient;
 
 namespace TelreRo.VehicleMaintenance.DataAccess

@@ -4,7 +4,6 @@ using System.Globalization;
 using System.Collections.Specialized;
 
 using DooDadBLL;
-using MyGeneration.dOOdads;
 using FirebirdSql.Data.FirebirdClient;
 
 namespace TelreRo.VehicleMaintenance.DataAccess
@@ -158,7 +157,6 @@ namespace TelreRo.VehicleMaintenance.DataAccess
           // PROCEDURE SERVICE_INS (
           //@IN_COMPLETIONDATE bigint, @IN_SERVICEITEM_ID int, @IN_VEHICLE_ID int, @IN_ODOMETERREADING double precision, @IN_COMPLETIONODOMETERREADING double precision, @IN_NOTES varchar(4096), @SERVICEID int OUTPUT)
 
-          parameterCollection.Add(new FbParameter("@IN_SERVICEID", FbDbType.Integer), updatedDataRow["SERVICEID"]);
           parameterCollection.Add(new FbParameter("@IN_COMPLETIONDATE", FbDbType.BigInt), updatedDataRow["COMPLETIONDATE"]);
           parameterCollection.Add(new FbParameter("@IN_SERVICEITEM_ID", FbDbType.Integer), updatedDataRow["SERVICEITEM_ID"]);
           parameterCollection.Add(new FbParameter("@IN_VEHICLE_ID", FbDbType.Integer), updatedDataRow["VEHICLE_ID"]);

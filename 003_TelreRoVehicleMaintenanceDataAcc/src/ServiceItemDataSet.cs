@@ -3,7 +3,6 @@ using System.Data;
 using System.Globalization;
 using System.Collections.Specialized;
 using FirebirdSql.Data.FirebirdClient;
-using TelreRo.VehicleMaintenance.BusinessLayer;
 using DooDadBLL;
 
 namespace TelreRo.VehicleMaintenance.DataAccess

@@ -1,7 +1,6 @@
 using System.Data;
 using System.Collections.Specialized;
 using FirebirdSql.Data.FirebirdClient;
-using TelreRo.VehicleMaintenance.BusinessLayer;
 using DooDadBLL;
 
 namespace TelreRo.VehicleMaintenance.DataAccess

@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 
 using FirebirdSql.Data.FirebirdClient;
 
-using MyGeneration.dOOdads;
 using DooDadBLL;
 using System.Globalization;
 
