@@ -22,10 +22,10 @@ namespace Tests
             return ServiceItemDataSet.Update(item);
         }
 
-        internal static int AddService(int serviceItemId, int vehicleId, object odometer, object completionOdometer)
+        internal static int AddService(int serviceItemId, int vehicleId, object odometer, object completionOdometer, string completionDate = "20240115")
         {
             DataRow service = new ServiceEntryDataSet(false).Tables["ServiceHistory"].NewRow();
-            service["COMPLETIONDATE"] = "20240115";
+            service["COMPLETIONDATE"] = completionDate;
             service["SERVICEITEM_ID"] = serviceItemId;
             service["VEHICLE_ID"] = vehicleId;
             service["ODOMETERREADING"] = odometer;
