@@ -14,9 +14,10 @@ if [ ${#missing[@]} -gt 0 ]; then
 fi
 
 # The data-access tests make their database on this server, as SYSDBA.
-pgrep -x firebird >/dev/null || /etc/init.d/firebird3.0 start
+firebird_listens() { (exec 3<>/dev/tcp/127.0.0.1/3050) 2>/dev/null; }
+firebird_listens || /etc/init.d/firebird3.0 start
 for attempt in $(seq 30); do
-    (exec 3<>/dev/tcp/127.0.0.1/3050) 2>/dev/null && break
+    firebird_listens && break
     sleep 1
 done
 . /etc/firebird/3.0/SYSDBA.password

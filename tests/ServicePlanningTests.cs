@@ -112,18 +112,6 @@ namespace Tests
             Assert.Equal(2, new UnitOfMeasureDataSet("Volume").Tables[0].Rows.Count);
         }
 
-        [Fact]
-        public void KeyIdentifierMustBeGivenAndKnown()
-        {
-            Assert.Throws<ArgumentNullException>(() => new ServiceTemplateDataSet(1, null));
-            Assert.Throws<ArgumentNullException>(() => new ServiceTemplateItemsDataSet(1, null));
-            Assert.Throws<ArgumentNullException>(() => new ServiceScheduleDataSet(1, null));
-
-            Assert.Empty(new ServiceTemplateDataSet(1, "TEMPLATENAME").Tables);
-            Assert.Empty(new ServiceTemplateItemsDataSet(1, "SERVICEITEMID").Tables);
-            Assert.Empty(new ServiceScheduleDataSet(1, "SERVICEITEMID").Tables);
-        }
-
         private static string[] Defaults(UnitOfMeasureDataSet units)
         {
             return units.Tables[0].Rows.Cast<DataRow>().Where(row => (int)row["ISDEFAULT"] == 1).Select(row => (string)row["DESCRIPTION"]).ToArray();

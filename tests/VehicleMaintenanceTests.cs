@@ -173,11 +173,17 @@ namespace Tests
             Assert.Throws<ArgumentNullException>(() => new ServiceEntryDataSet(1, null));
             Assert.Throws<ArgumentNullException>(() => new ExpenseDataSet(1, null));
             Assert.Throws<ArgumentNullException>(() => new FuelLogDataSet(1, null));
+            Assert.Throws<ArgumentNullException>(() => new ServiceTemplateDataSet(1, null));
+            Assert.Throws<ArgumentNullException>(() => new ServiceTemplateItemsDataSet(1, null));
+            Assert.Throws<ArgumentNullException>(() => new ServiceScheduleDataSet(1, null));
 
             Assert.Empty(new ServiceItemDataSet(1, "DESCRIPTION").Tables);
             Assert.Empty(new ServiceEntryDataSet(1, "SERVICEITEMID").Tables);
             Assert.Empty(new ExpenseDataSet(1, "PARTID").Tables);
             Assert.Empty(new FuelLogDataSet(1, "DRIVERID").Tables);
+            Assert.Empty(new ServiceTemplateDataSet(1, "TEMPLATENAME").Tables);
+            Assert.Empty(new ServiceTemplateItemsDataSet(1, "SERVICEITEMID").Tables);
+            Assert.Empty(new ServiceScheduleDataSet(1, "SERVICEITEMID").Tables);
         }
     }
 }
