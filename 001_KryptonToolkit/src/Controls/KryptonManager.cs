@@ -9,24 +9,19 @@ namespace Krypton.Toolkit
     /// </summary>
     public class KryptonManager : Component
     {
-        private static PaletteMode _globalPaletteMode;
-
         public KryptonManager(IContainer container)
         {
             container.Add(this);
         }
 
-        internal static PaletteMode CurrentGlobalPaletteMode
-        {
-            get { return _globalPaletteMode; }
-        }
+        internal static PaletteMode CurrentGlobalPaletteMode { get; private set; }
 
         public PaletteMode GlobalPaletteMode
         {
-            get { return _globalPaletteMode; }
+            get { return CurrentGlobalPaletteMode; }
             set
             {
-                _globalPaletteMode = value;
+                CurrentGlobalPaletteMode = value;
                 // Strips in ManagerRenderMode draw through this renderer.
                 ToolStripManager.Renderer = new PaletteToolStripRenderer(PaletteColors.Current);
             }
