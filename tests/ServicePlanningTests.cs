@@ -87,9 +87,9 @@ namespace Tests
             Assert.Equal(20240301L, withServices["COMPLETIONDATE"]);
             Assert.Equal(60010.0, withServices["COMPLETIONODOMETERREADING"]);
 
-            DataTable all = new ServiceScheduleDataSet(true).Tables["ServiceSchedule"];
-            Assert.Contains(id, Ids(new ServiceScheduleDataSet(true), "SERVICESCHEDULEID"));
-            Assert.Equal(empty.Columns.Cast<DataColumn>().Select(column => column.ColumnName), all.Columns.Cast<DataColumn>().Select(column => column.ColumnName));
+            ServiceScheduleDataSet all = new ServiceScheduleDataSet(true);
+            Assert.Contains(id, Ids(all, "SERVICESCHEDULEID"));
+            Assert.Equal(empty.Columns.Cast<DataColumn>().Select(column => column.ColumnName), all.Tables["ServiceSchedule"].Columns.Cast<DataColumn>().Select(column => column.ColumnName));
 
             saved["NOTES"] = "Belt only";
             Assert.Equal(0, ServiceScheduleDataSet.Update(saved));
