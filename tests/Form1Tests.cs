@@ -86,22 +86,27 @@ namespace Tests
             using (UdpClient server = Server())
             using (Form1 form = OpenForm())
             {
-                Task<string> command = Task.Run(() =>
-                {
-                    string text = Receive(server, out IPEndPoint sender);
-                    byte[] reply = Encoding.UTF8.GetBytes("2 messages");
-                    server.Send(reply, reply.Length, sender);
-                    return text;
-                });
-
                 KryptonComboBox cmdLst = Field<KryptonComboBox>(form, "cmdLst");
-                cmdLst.SelectedIndex = 0;
+                // The same command chosen twice in a row is sent, and its reply logged, both times.
+                for (int choice = 1; choice <= 2; choice++)
+                {
+                    Task<string> command = Task.Run(() =>
+                    {
+                        string text = Receive(server, out IPEndPoint sender);
+                        byte[] reply = Encoding.UTF8.GetBytes("2 messages");
+                        server.Send(reply, reply.Length, sender);
+                        return text;
+                    });
 
-                Assert.Equal("STATUS", command.Result);
-                Assert.Equal("Server replied: 2 messages", LastLogLine(form));
-                // Clearing the combo box's text after the command sends nothing more.
-                Assert.Equal(string.Empty, cmdLst.Text);
-                Assert.False(server.Client.Poll(500000, SelectMode.SelectRead));
+                    cmdLst.SelectedIndex = 0;
+
+                    Assert.Equal("STATUS", command.Result);
+                    Assert.Equal(choice, Field<KryptonListBox>(form, "logLst").Items.Count);
+                    Assert.Equal("Server replied: 2 messages", LastLogLine(form));
+                    // Clearing the combo box's text after the command sends nothing more.
+                    Assert.Equal(string.Empty, cmdLst.Text);
+                    Assert.False(server.Client.Poll(500000, SelectMode.SelectRead));
+                }
             }
         }
 

@@ -19,6 +19,20 @@ namespace Krypton.Toolkit
 
         public PaletteComboBoxStates StateCommon { get; }
 
+        /// <summary>The text of the box; an empty text leaves no item selected.</summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                base.Text = value;
+                if (string.IsNullOrEmpty(value))
+                {
+                    SelectedIndex = -1;
+                }
+            }
+        }
+
         public void BeginInit()
         {
         }
