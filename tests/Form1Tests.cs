@@ -149,6 +149,18 @@ namespace Tests
                 {
                     Assert.Equal("STATUS: Serving on 127.0.0.2:2000", Status(form));
                 }
+
+                // An IPv6 address gets a client of its own address family, so messages reach it.
+                CalreRa.Properties.Settings.Default.DestinationServerIP = "::1";
+                using (UdpClient server = new UdpClient(new IPEndPoint(IPAddress.IPv6Loopback, 2000)))
+                using (Form1 form = OpenForm())
+                {
+                    server.Client.ReceiveTimeout = 5000;
+                    Field<KryptonTextBox>(form, "messageTxt").Text = "ciao";
+                    Field<KryptonButton>(form, "sendBtn").PerformClick();
+
+                    Assert.Equal("ciao", Receive(server, out IPEndPoint sender));
+                }
             }
             finally
             {

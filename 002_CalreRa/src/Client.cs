@@ -25,7 +25,7 @@ internal class Client
         serverEndPoint = new IPEndPoint(DestinationIP, Port);
         try
         {
-            UdpStack = new UdpClient();
+            UdpStack = new UdpClient(DestinationIP.AddressFamily);
             return $"Serving on {serverEndPoint?.ToString()}";
         }
         catch (Exception ex)
