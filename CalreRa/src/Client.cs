@@ -26,7 +26,7 @@ internal class Client
         try
         {
             UdpStack = new UdpClient(DestinationIP.AddressFamily);
-            return $"Serving on {serverEndPoint?.ToString()}";
+            return $"Serving on {serverEndPoint}";
         }
         catch (Exception ex)
         {

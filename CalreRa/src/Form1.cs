@@ -50,7 +50,7 @@ namespace CalreRa
 
         private void restartUDPClientToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            statusTxt.Text = $"STATUS: Restarting UdpClient";
+            statusTxt.Text = "STATUS: Restarting UdpClient";
             pageClient.KillClient();
             StartClient();
         }
