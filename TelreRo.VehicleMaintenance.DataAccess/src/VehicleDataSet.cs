@@ -49,9 +49,8 @@ namespace TelreRo.VehicleMaintenance.DataAccess
             (new FbParameter(param_name[0], param_type[0], 0)).Direction = ParameterDirection.Output;
 
             // Call a function of the DataBaseUtility
-            object max_odo = new object();
             // Only the first value the utility selects is used.
-            max_odo = du.SelectFirstParameter(sql_select, parameters);
+            object max_odo = du.SelectFirstParameter(sql_select, parameters);
 
             // Convert the output parameter for returning.
             if (max_odo == null || max_odo is DBNull)
