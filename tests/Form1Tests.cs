@@ -39,10 +39,10 @@ namespace Tests
             return form;
         }
 
-        // Listens where the server would, on 127.0.0.1:2000.
-        internal static UdpClient Server()
+        // Listens where the server would, on port 2000 of the given address.
+        internal static UdpClient Server(IPAddress address)
         {
-            UdpClient server = new UdpClient(new IPEndPoint(IPAddress.Loopback, 2000));
+            UdpClient server = new UdpClient(new IPEndPoint(address, 2000));
             server.Client.ReceiveTimeout = 5000;
             return server;
         }
@@ -68,7 +68,7 @@ namespace Tests
         [Fact]
         public void SendDeliversTheMessageLogsItAndClearsTheBox()
         {
-            using (UdpClient server = Server())
+            using (UdpClient server = Server(IPAddress.Loopback))
             using (Form1 form = OpenForm())
             {
                 Field<KryptonTextBox>(form, "messageTxt").Text = "ciao";
@@ -83,7 +83,7 @@ namespace Tests
         [Fact]
         public void ChosenCommandIsSentOnceAndItsReplyLogged()
         {
-            using (UdpClient server = Server())
+            using (UdpClient server = Server(IPAddress.Loopback))
             using (Form1 form = OpenForm())
             {
                 KryptonComboBox cmdLst = Field<KryptonComboBox>(form, "cmdLst");
@@ -113,7 +113,7 @@ namespace Tests
         [Fact]
         public void CommandWithNoReplyLogsTheError()
         {
-            using (UdpClient server = Server())
+            using (UdpClient server = Server(IPAddress.Loopback))
             using (Form1 form = OpenForm())
             {
                 Field<KryptonComboBox>(form, "cmdLst").SelectedIndex = 1;
@@ -152,10 +152,9 @@ namespace Tests
 
                 // An IPv6 address gets a client of its own address family, so messages reach it.
                 CalreRa.Properties.Settings.Default.DestinationServerIP = "::1";
-                using (UdpClient server = new UdpClient(new IPEndPoint(IPAddress.IPv6Loopback, 2000)))
+                using (UdpClient server = Server(IPAddress.IPv6Loopback))
                 using (Form1 form = OpenForm())
                 {
-                    server.Client.ReceiveTimeout = 5000;
                     Field<KryptonTextBox>(form, "messageTxt").Text = "ciao";
                     Field<KryptonButton>(form, "sendBtn").PerformClick();
 
